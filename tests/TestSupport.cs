@@ -32,9 +32,15 @@ namespace ZenviZa.Tests
             return target.GetType().GetMethod(name, Any).Invoke(target, args);
         }
 
+        /// <summary> What went wrong while a modal window was answered, for the click that opened it. </summary>
+        static Exception answerFailure;
+
         public static void Click(Form form, string button)
         {
             Get<Button>(form, button).PerformClick();
+            Exception failure = answerFailure;
+            answerFailure = null;
+            if (failure != null) throw failure;
         }
 
         public static void ClickLink(Form form, string linkLabel)
@@ -84,26 +90,28 @@ namespace ZenviZa.Tests
         /// </summary>
         public static void Answer<T>(Action<T> answer) where T : Form
         {
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                T window = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T window = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !before.Contains(f));
                 if (window != null)
                 {
                     timer.Stop();
                     timer.Dispose();
-                    answer(window);
+                    try
+                    {
+                        answer(window);
+                    }
+                    catch (Exception e)
+                    {
+                        answerFailure = e;
+                        window.Close();
+                    }
                 }
             };
             timer.Start();
-        }
-
-        /// <summary> Answers the next modal window whose type has the given name. </summary>
-        public static void Answer(string typeName, Action<Form> answer)
-        {
-            Answer<Form>(f => answer(f));
-            // Answer<Form> takes the first visible form; callers open only one window at a time.
         }
 
         public static string Messages(JALNEMEXConfigurationForm form)
@@ -116,9 +124,10 @@ namespace ZenviZa.Tests
         {
             Answer<Form>(dialog =>
             {
-                Control name = AllControls(dialog).First(c => c is ComboBox && c.Name == "" || c.GetType().Name == "ComboBox");
-                name.Text = path;
-                AllControls(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "&Open").PerformClick();
+                Control[] controls = AllControls(dialog).ToArray();
+                Label label = controls.OfType<Label>().First(l => l.Text == "File name:");
+                controls.Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+                controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             });
         }
 
