@@ -27,9 +27,14 @@ namespace ZenviZa.Tests
             return (T)target.GetType().GetField(name, Any).GetValue(target);
         }
 
+        /// <summary> Calls a method, and fails if a modal window it opened was answered wrongly. </summary>
         public static object Call(object target, string name, params object[] args)
         {
-            return target.GetType().GetMethod(name, Any).Invoke(target, args);
+            object result = target.GetType().GetMethod(name, Any).Invoke(target, args);
+            Exception failure = answerFailure;
+            answerFailure = null;
+            if (failure != null) throw failure;
+            return result;
         }
 
         /// <summary> What went wrong while a modal window was answered, for the click that opened it. </summary>
@@ -37,10 +42,7 @@ namespace ZenviZa.Tests
 
         public static void Click(Form form, string button)
         {
-            Get<Button>(form, button).PerformClick();
-            Exception failure = answerFailure;
-            answerFailure = null;
-            if (failure != null) throw failure;
+            Call(Get<Button>(form, button), "PerformClick");
         }
 
         public static void ClickLink(Form form, string linkLabel)
