@@ -102,6 +102,7 @@ namespace ZenviZa.Tests
                 {
                     line.Kill();
                     line.WaitForExit();
+                    File.Delete("/dev/ttyUSB8");
                 }
             }
         }
