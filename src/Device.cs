@@ -52,6 +52,30 @@ namespace ZenviZa
       
 
 
+      /// <summary>
+      /// Marks the device connected, once its link is really open, and starts a background
+      /// thread that hands each chunk read() returns to the form until keepReading is cleared.
+      /// </summary>
+      protected void startReading()
+      {
+         JALNEMEXConfigurationForm.deviceIsConnected = true;
+         keepReading = true;
+         readThread = new System.Threading.Thread(() =>
+         {
+            while (keepReading)
+            {
+               byte[] receivedData = read();
+               if (receivedData.Length > 0)
+               {
+                  configForm.threadSafePostMessageFromDevice(receivedData);
+               }
+            }
+         });
+         readThread.IsBackground = true;
+         readThread.Start();
+      }
+
+
       /// <summary> Gets and resets mostRecentException. </summary>
       /// <returns> the mostRecentException </returns>
       public Exception consumeMostRecentException()

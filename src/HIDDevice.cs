@@ -49,24 +49,7 @@ namespace ZenviZa
                 return;
             }
 
-            // Set only once the device is really open, before the reader thread starts.
-            JALNEMEXConfigurationForm.deviceIsConnected = true;
-            keepReading = true;
-            readThread = new Thread(readThreadEntry);
-            readThread.IsBackground = true;
-            readThread.Start();
-        }
-
-        private void readThreadEntry()
-        {
-            while (keepReading)
-            {
-                byte[] receivedData = read();
-                if (receivedData.Length > 0)
-                {
-                    configForm.threadSafePostMessageFromDevice(receivedData);
-                }
-            }
+            startReading();
         }
 
         /// <summary>
