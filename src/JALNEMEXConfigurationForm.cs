@@ -930,9 +930,9 @@ namespace ZenviZa
                 }
                 else
                 {
-                    threadSafePostMessageFromDevice(Encoding.ASCII.GetBytes("Sending text (Hex): " + toHex(text)));
+                    threadSafePostMessageFromDevice(Encoding.ASCII.GetBytes("Sending text (Hex): " + text));
                 }
-                sendText(text);
+                sendText(asciiRadioButton.Checked ? text : toAscii(text));
             }
         }
     
@@ -951,7 +951,7 @@ namespace ZenviZa
                     {
                         threadSafePostMessageFromDevice(Encoding.ASCII.GetBytes("Sending text (Hex): " + text));
                     }
-                    sendText(text);
+                    sendText(asciiRadioButton.Checked ? text : toAscii(text));
                 }
             }
         }

@@ -48,8 +48,13 @@ namespace ZenviZa.Tests
                 UI.Get<RadioButton>(session.Form, "hexRadioButton").Checked = true;
                 Assert.Equal("41 0A ", box.Text);
                 UI.Press(session.Form, "sendMessageTextBox", '\r');
-                session.Printer.WaitFor("HI41 0A ");
+                session.Printer.WaitFor("HIA\n");
                 Assert.Contains("Sending text (Hex): 41 0A ", UI.Messages(session.Form));
+
+                UI.Type(session.Form, "sendMessageTextBox", "42 43");
+                UI.Click(session.Form, "sendTextButton");
+                session.Printer.WaitFor("HIA\nBC");
+                Assert.Single(UI.Messages(session.Form).Split('\n'), "Sending text (Hex): 42 43");
 
                 UI.Type(session.Form, "sendMessageTextBox", "42 43 ");
                 UI.Get<RadioButton>(session.Form, "asciiRadioButton").Checked = true;
