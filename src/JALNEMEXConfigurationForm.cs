@@ -931,8 +931,9 @@ namespace ZenviZa
                 else
                 {
                     threadSafePostMessageFromDevice(Encoding.ASCII.GetBytes("Sending text (Hex): " + text));
+                    text = toAscii(text);
                 }
-                sendText(asciiRadioButton.Checked ? text : toAscii(text));
+                sendText(text);
             }
         }
     
@@ -950,8 +951,9 @@ namespace ZenviZa
                     else
                     {
                         threadSafePostMessageFromDevice(Encoding.ASCII.GetBytes("Sending text (Hex): " + text));
+                        text = toAscii(text);
                     }
-                    sendText(asciiRadioButton.Checked ? text : toAscii(text));
+                    sendText(text);
                 }
             }
         }
