@@ -80,10 +80,9 @@ namespace ZenviZa
                 {
                     commandList[1] = "*MXFCOMMON Serial Number          , TYPE: STRING  , SIZE(MAX): 12         " +
                         "VALUE>" + confirmNewSerialNumberTextBox.Text;
+                    parentForm.getDataFromDialogWindow(commandList);
+                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 }
-
-                parentForm.getDataFromDialogWindow(commandList);
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
             else
             {

@@ -42,6 +42,7 @@ namespace ZenviZa
                 commandList[1] = folderBrowser.FileName;
                 commitDownloadActionButton.Enabled = true;
             }
+            folderBrowser.Dispose();
         }
 
         private void cancelDownloadActionButton_Click(object sender, EventArgs e)

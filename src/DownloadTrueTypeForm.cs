@@ -68,6 +68,7 @@ namespace ZenviZa
 
             commitDownloadActionButton.Enabled = true;
          }
+         folderBrowser.Dispose();
       }
 
       private void cancelDownloadActionButton_Click(object sender, EventArgs e)

@@ -51,9 +51,8 @@ namespace ZenviZa
 
       private bool loadHelpPageHTML()
       {
-         String folderpath = Directory.GetCurrentDirectory();
-         // The path comes from the working directory, not the executable's folder, so starting the
-         // program elsewhere leaves the page unfound.
+         // The page is looked up beside the executable, wherever the program was started from.
+         String folderpath = Application.StartupPath;
          webBrowser1.Navigate(string.Format("file:///{0}/Resources/Documentation/{1}", folderpath, applicationHelpFileName));
 
          return false;

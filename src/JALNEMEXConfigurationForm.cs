@@ -178,6 +178,7 @@ namespace ZenviZa
             else
             {
             }
+            helpWindow.Dispose();
         }
 
         //HANDLE ACTION BUTTON CLICKS
@@ -710,6 +711,7 @@ namespace ZenviZa
         {
             //GET THE CHOSEN DEVICE'S INFORMATION AND ATTEMPT CONNECTION
             bool attemptConnect = true;
+            if (connectedDevice != null) connectedDevice.closeConnection();
             connectedDevice = null;
 
             if (interfaceSelectionComboBox.SelectedItem as string == "Ethernet")
@@ -897,11 +899,13 @@ namespace ZenviZa
             if (e.Cancelled)
             {
                 ((AutoResetEvent)e.UserState).Set();
+                return;
             }
 
             if (e.Error != null)
             {
                 ((AutoResetEvent)e.UserState).Set();
+                return;
             }
 
             PingReply reply = e.Reply;
@@ -1085,10 +1089,11 @@ namespace ZenviZa
         public string toAscii(string hex)
         {
             string ascii = "";
-            // The input must be in the toHex layout: two hex digits then one separator, every 3
-            // chars. For example, "41 0A " gives "A\n".
-            for (int i = 0; i < hex.Length; i += 3)
-                ascii += Convert.ToChar(Convert.ToUInt32(hex.Substring(i, 2), 16));
+            // Spaces are dropped, then every two hex digits make one char, so "41 0A " and "410A"
+            // both give "A\n"; a lone last digit makes a char of its own.
+            hex = hex.Replace(" ", "");
+            for (int i = 0; i < hex.Length; i += 2)
+                ascii += Convert.ToChar(Convert.ToUInt32(hex.Substring(i, Math.Min(2, hex.Length - i)), 16));
 
             return ascii;
         }

@@ -102,13 +102,14 @@ namespace ZenviZa
                 byte[] fileData = System.IO.File.ReadAllBytes(openFileDlg.FileName);
 
                 // Build the downloading to FRAM string
-                commandList[1] = "<bmp><G" + fileData.Length + ">";
+                commandList[1] = (specificBrowseOptionsComboBox.Text == ".pcx" ? "<pcx>" : "<bmp>") + "<G" + fileData.Length + ">";
                 // Also insert the filename into the command.
                 commandList[2] = fileName;
 
                 downloadButton.Enabled = true;
                 commitPrintActionButton.Enabled = true;
             }
+            openFileDlg.Dispose();
         }
 
         /// <summary>

@@ -488,6 +488,9 @@ namespace ZenviZa
 
             if (securityType != "") { if (securityType != "-1") { commandList.Add(@"*MXSWIFI Join Encryption          , TYPE: SHORT   , LIMITS: 0          to 5          VALUE>" + securityType); } } //Security type can be added to the CommandList.
 
+            // The WEP settings are shown, and so sent, only with "3 - WEP".
+            if (securityType != "3") { return; }
+
             if (defaultWEPKey != "") { if (defaultWEPKey != "-1") { commandList.Add(@"*MXSWIFI Join WEP TX Key          , TYPE: SHORT   , LIMITS: 0          to 3          VALUE>" + defaultWEPKey); } }
 
             if (WEPKey0 != "") { commandList.Add(@"*MXSWIFI Join WEP Key[0]          , TYPE: STRING  , SIZE(MAX): 27         VALUE>" + WEPKey0); }    //WEPKey0 can be added to the CommandList. 

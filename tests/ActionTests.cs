@@ -98,16 +98,18 @@ namespace ZenviZa.Tests
         }
 
         [Theory]
-        [InlineData("commitPrintActionButton", "", "<bmp><G7>", "<p>")]
-        [InlineData("downloadButton", "12", "\x1B<ID12><bmp><G7>", "\x1B")]
-        [InlineData("downloadButton", "100", "\x1B<bmp><G7>", "\x1B")]
-        public void PrintGraphicsPrintsOrDownloadsTheGraphic(string button, string logoID, string header, string trailer)
+        [InlineData("commitPrintActionButton", ".bmp", "", "<bmp><G7>", "<p>")]
+        [InlineData("commitPrintActionButton", ".pcx", "", "<pcx><G7>", "<p>")]
+        [InlineData("downloadButton", ".bmp", "12", "\x1B<ID12><bmp><G7>", "\x1B")]
+        [InlineData("downloadButton", ".bmp", "100", "\x1B<bmp><G7>", "\x1B")]
+        public void PrintGraphicsPrintsOrDownloadsTheGraphic(string button, string format, string logoID, string header, string trailer)
         {
-            string path = MakeFile(".bmp");
+            string path = MakeFile(format);
             using (Session session = Session.Connected())
             {
                 UI.Answer<PrintGraphics>(dialog =>
                 {
+                    UI.Get<ComboBox>(dialog, "specificBrowseOptionsComboBox").SelectedItem = format;
                     UI.ChooseFile(path);
                     UI.Click(dialog, "browseFolderButton");
                     if (logoID != "")

@@ -185,6 +185,11 @@ namespace ZenviZa.Tests
                 {
                     UI.Type(dialog, "newSerialNumberTextBox", "RS777");
                     UI.Type(dialog, "confirmNewSerialNumberTextBox", "RS777");
+                    // A first box edited after the confirmation no longer matches, and Confirm does nothing.
+                    UI.Type(dialog, "newSerialNumberTextBox", "RS778");
+                    UI.Click(dialog, "commitActionButton");
+                    Assert.Equal(DialogResult.None, dialog.DialogResult);
+                    UI.Type(dialog, "newSerialNumberTextBox", "RS777");
                     UI.Click(dialog, "commitActionButton");
                 });
                 // Its button is hidden and disabled in the designer, so the handler is called as the click would.

@@ -157,5 +157,18 @@ namespace ZenviZa.Tests
                 session.WaitForMessage("Host 127.0.0.1 responded in");
             }
         }
+
+        [Fact]
+        public void ConnectingAgainClosesTheLinkThatARestartLeftOpen()
+        {
+            using (Session session = Session.Connected())
+            {
+                Device first = UI.Get<Device>(session.Form, "connectedDevice");
+                UI.Click(session.Form, "restartPrinterButton");
+                UI.Click(session.Form, "connectDeviceButton");
+                session.WaitForStatus("Connected");
+                Assert.False(first.isConnected());
+            }
+        }
     }
 }

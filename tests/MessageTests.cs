@@ -59,6 +59,12 @@ namespace ZenviZa.Tests
                 UI.Type(session.Form, "sendMessageTextBox", "42 43 ");
                 UI.Get<RadioButton>(session.Form, "asciiRadioButton").Checked = true;
                 Assert.Equal("BC", box.Text);
+
+                // Hex digits typed without spaces are read two at a time.
+                UI.Get<RadioButton>(session.Form, "hexRadioButton").Checked = true;
+                UI.Type(session.Form, "sendMessageTextBox", "4243");
+                UI.Get<RadioButton>(session.Form, "asciiRadioButton").Checked = true;
+                Assert.Equal("BC", box.Text);
             }
         }
 
@@ -66,7 +72,7 @@ namespace ZenviZa.Tests
         public void HelpOpensTheUserGuidePage()
         {
             // Mono's WebBrowser has no engine to render the page, so the test checks the window
-            // and the page that it looks up under the working folder.
+            // and the page shipped beside the program.
             using (Session session = new Session())
             {
                 string title = null;
