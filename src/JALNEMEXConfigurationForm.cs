@@ -988,7 +988,7 @@ namespace ZenviZa
             }
         }
 
-        //METHODS BELOW ARE CALLED BY CHILD ObjectType CLASSES
+        //METHODS BELOW ARE CALLED BY CHILD Device CLASSES
         public bool isDeviceConnected()
         {
             return deviceIsConnected;
