@@ -1078,7 +1078,7 @@ namespace ZenviZa
             {
                 // Each char becomes two hex digits plus a space. Values below 16 get a leading
                 // '0', so "A\n" becomes "41 0A ".
-                if ((int)chars[j] < 16)
+                if (chars[j] < 16)
                     hex += "0";
                 //the following format string is funky, but it works...
                 hex += String.Format("{0:X}", (int)chars[j]) + " ";
@@ -1229,7 +1229,6 @@ namespace ZenviZa
 
         public void getByteDataFromDialogWindow(byte[] byteData)
         {
-            dialogByteData = new byte[byteData.Length];
             dialogByteData = byteData;
         }
 
@@ -1301,8 +1300,7 @@ namespace ZenviZa
                         int sub = response.IndexOf('\r');
                         if (sub >= 0)
                         {
-                            string micCommand = response.Substring(0, response.IndexOf('\r'));
-                            convLine = micCommand;
+                            convLine = response.Substring(0, sub);
                         }
                         else
                         {
@@ -1326,8 +1324,7 @@ namespace ZenviZa
                         int sub = response.IndexOf('\r');
                         if (sub >= 0)
                         {
-                            string micCommand = response.Substring(0, response.IndexOf('\r'));
-                            convLine = micCommand;
+                            convLine = response.Substring(0, sub);
                         }
                         else
                         {
