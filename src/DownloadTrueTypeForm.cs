@@ -136,8 +136,7 @@ namespace ZenviZa
                // an ID. The raw text is used, so "07" with "<ttf51200>" gives "<ID07><ttf51200>".
                if (temp > 0 && temp < 100)
                {
-                  string tempCmdString = "<ID" + this.logoIDTextBox.Text + ">" + commandList[1];
-                  commandList[1] = tempCmdString;
+                  commandList[1] = "<ID" + this.logoIDTextBox.Text + ">" + commandList[1];
                }
             }
             catch (Exception)

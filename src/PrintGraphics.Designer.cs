@@ -228,8 +228,7 @@ namespace ZenviZa
                     int x = int.Parse(this.logoIDTextBox.Text);
                     if (x > 0 && x < 100)
                     {
-                        string temp = "<ID" + this.logoIDTextBox.Text + ">" + this.commandList[1];
-                        this.commandList[1] = temp;
+                        this.commandList[1] = "<ID" + this.logoIDTextBox.Text + ">" + this.commandList[1];
                     }
                 }
                 catch (Exception)
@@ -245,8 +244,7 @@ namespace ZenviZa
         /// </summary>
         private void prependESCCharacter() 
         {
-            string temp = "" + '\u001B' + this.commandList[1];
-            this.commandList[1] = temp;
+            this.commandList[1] = '\u001B' + this.commandList[1];
         }// prependESCCharacter
 
         private System.Windows.Forms.Panel downloadFormPanel;
