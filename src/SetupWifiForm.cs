@@ -577,8 +577,7 @@ namespace ZenviZa
                         // The parse serves only as a range check. The parsed value is discarded
                         // and the raw text is kept, so leading zeros typed by the user, such as
                         // "010", are sent as typed.
-                        System.Net.IPAddress testIP =
-                            System.Net.IPAddress.Parse(joinIP0.Text + "." + joinIP1.Text + "." + joinIP2.Text + "." + joinIP3.Text);
+                        System.Net.IPAddress.Parse(joinIP0.Text + "." + joinIP1.Text + "." + joinIP2.Text + "." + joinIP3.Text);
                     }
                     catch (Exception) { success = false; }
 
@@ -613,8 +612,7 @@ namespace ZenviZa
                     Boolean success = true;
                     try
                     {
-                        System.Net.IPAddress testIP =
-                            System.Net.IPAddress.Parse(IP0.Text + "." + IP1.Text + "." + IP2.Text + "." + IP3.Text);
+                        System.Net.IPAddress.Parse(IP0.Text + "." + IP1.Text + "." + IP2.Text + "." + IP3.Text);
                     }
                     catch (Exception) { success = false; }
 
@@ -649,8 +647,7 @@ namespace ZenviZa
                     Boolean success = true;
                     try
                     {
-                        System.Net.IPAddress testIP =
-                            System.Net.IPAddress.Parse(dhcpStart0.Text + "." + dhcpStart1.Text + "." + dhcpStart2.Text + "." + dhcpStart3.Text);
+                        System.Net.IPAddress.Parse(dhcpStart0.Text + "." + dhcpStart1.Text + "." + dhcpStart2.Text + "." + dhcpStart3.Text);
                     }
                     catch (Exception) { success = false; }
 
@@ -684,8 +681,7 @@ namespace ZenviZa
                     Boolean success = true;
                     try
                     {
-                        System.Net.IPAddress testIP =
-                            System.Net.IPAddress.Parse(dhcpEnd0.Text + "." + dhcpEnd1.Text + "." + dhcpEnd2.Text + "." + dhcpEnd3.Text);
+                        System.Net.IPAddress.Parse(dhcpEnd0.Text + "." + dhcpEnd1.Text + "." + dhcpEnd2.Text + "." + dhcpEnd3.Text);
                     }
                     catch (Exception) { success = false; }
 
